@@ -7,6 +7,8 @@ using UnityEngine;
 
 public partial class Fort_PistolsPlugin : BaseUnityPlugin
 {
+    private static readonly string BasePath;
+
     public Fort_PistolsPlugin() { }
 
     private void Awake()

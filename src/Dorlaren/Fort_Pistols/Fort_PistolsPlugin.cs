@@ -7,7 +7,11 @@ using UnityEngine;
 using Logger = BepInEx.Logging.Logger;
 
 namespace Dorlaren.Fort_Pistols {
+    [BepInPlugin("Dorlaren.Fort_Pistols", "Fort_Pistols", "1.0.0")]
     public partial class Fort_PistolsPlugin : BaseUnityPlugin {
+        private static readonly string BasePath;
+        internal static new BepInEx.Logging.ManualLogSource Logger;
+
         private void Awake() {
             Logger = base.Logger;
             LoadAssets();
