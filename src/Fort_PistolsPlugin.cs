@@ -9,8 +9,6 @@ public partial class Fort_PistolsPlugin : BaseUnityPlugin
 {
     private static readonly string BasePath;
 
-    public Fort_PistolsPlugin() { }
-
     private void Awake()
     {
         LoadAssets();
