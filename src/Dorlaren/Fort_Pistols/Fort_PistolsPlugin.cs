@@ -24,7 +24,7 @@ namespace Dorlaren.Fort_Pistols {
         }
         /// <summary>
         /// BasePath is the folder holding this plugin's DLL, set once before any instance exists,
-        /// so the asset registration below always looks beside the DLL.
+        /// so the asset registration always looks beside the DLL.
         /// </summary>
         static Fort_PistolsPlugin() { BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location); }
     }
